@@ -3,7 +3,6 @@ namespace Infragistics.Controls.Description
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using System.Windows;
-    using System.Windows.Controls;
     using System.Windows.Markup;
 
     public class CustomMapImageryMetadata

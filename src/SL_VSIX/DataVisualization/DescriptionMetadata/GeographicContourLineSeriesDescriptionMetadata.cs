@@ -4,7 +4,6 @@ namespace Infragistics.Controls.Description
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using System.Windows;
-    using Infragistics.Controls.Charts;
 
     public class GeographicContourLineSeriesDescriptionMetadata
     {

@@ -4,8 +4,6 @@ namespace Infragistics.Controls.Description
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using System.Windows;
-    using System.Windows.Media;
-    using Infragistics.Controls.Charts;
 
     public class GeographicHighDensityScatterSeriesDescriptionMetadata
     {

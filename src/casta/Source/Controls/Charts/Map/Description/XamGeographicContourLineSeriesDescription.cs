@@ -1,6 +1,5 @@
 namespace Infragistics.Controls.Description
 {
-    using Infragistics.Controls.Charts;
     using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;

@@ -3,7 +3,6 @@ namespace Infragistics.Controls.Description
     using System;
     using System.Runtime.CompilerServices;
     using System.ComponentModel;
-    using Infragistics.Controls.Charts;
 
     [DontObfuscate, DontHide]
     public class GeographicHighDensityScatterSeriesDescription : GeographicMapSeriesHostDescription

@@ -1,11 +1,9 @@
 namespace Infragistics.Controls.Description
 {
-    using Infragistics.Controls.Charts;
     using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Windows;
-    using System.Windows.Controls;
     using System.Windows.Markup;
 
     [DontObfuscate, DontHide]
