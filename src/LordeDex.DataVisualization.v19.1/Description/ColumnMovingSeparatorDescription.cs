@@ -1,0 +1,12 @@
+namespace Infragistics.Controls.Description
+{
+    [DontObfuscate]
+    [DontHide]
+    public class ColumnMovingSeparatorDescription : Description
+    {
+        public virtual string Type
+        {
+            get { return "ColumnMovingSeparator"; }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Infragistics.Controls.Description
+{
+    [DontObfuscate]
+    [DontHide]
+    public class ColumnResizingSeparatorDescription : Description
+    {
+        public virtual string Type
+        {
+            get { return "ColumnResizingSeparator"; }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Infragistics.Controls.Description
+{
+    [DontObfuscate]
+    [DontHide]
+    public class SectionHeaderDescription : Description
+    {
+        public virtual string Type
+        {
+            get { return "SectionHeader"; }
+        }
+    }
+}
