@@ -1,0 +1,12 @@
+namespace Infragistics.Controls.Description
+{
+    using System.Collections.Generic;
+
+    public class GeographicShapeSeriesBaseDescriptionMetadata
+    {
+        internal static void FillMetadata(TypeDescriptionContext context, Dictionary<string, string> metadata)
+        {
+            GeographicMapSeriesHostDescriptionMetadata.FillMetadata(context, metadata);
+        }
+    }
+}
