@@ -22,7 +22,7 @@ namespace Tests
             Assert.IsType<GeographicMapDescription>(Context.CreateDescription("GeographicMap"));
             var map = Context.GetMetadata("GeographicMap");
             Assert.Equal("ExportedType", map["XAxis"]);
-            Assert.Equal("String:Infragistics.Controls.Charts.XamGeogrpahicMap", map["_qualifiedName"]);
+            Assert.Equal("String:Infragistics.Controls.Charts.XamGeographicMap", map["_qualifiedName"]);
             Assert.Equal("(w:Width/DimensionTransform)String", map["Width"]);
 
             Assert.IsType<NumericXAxisDescription>(Context.CreateDescription("NumericXAxis"));

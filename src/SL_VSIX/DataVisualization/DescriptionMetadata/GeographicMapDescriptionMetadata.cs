@@ -36,7 +36,7 @@ namespace Infragistics.Controls.Description
 
         private static void RegisterOtherMetadata(TypeDescriptionContext context, Dictionary<string, string> metadata)
         {
-            metadata["_qualifiedName"] = "String:Infragistics.Controls.Charts.XamGeogrpahicMap";
+            metadata["_qualifiedName"] = "String:Infragistics.Controls.Charts.XamGeographicMap";
             metadata["Width"] = "(w:Width/DimensionTransform)String";
             metadata["Height"] = "(w:Height/DimensionTransform)String";
         }
