@@ -16,7 +16,7 @@ namespace Infragistics.Controls.Description
         public static void Register(TypeDescriptionContext context)
         {
             ContourValueResolverDescriptionMetadata.EnsureMetadata(context);
-            context.RegisterDescriptionConstructor("ContourValueResolver", () => (object) new ContourValueResolverDescription());
+            context.RegisterDescriptionConstructor("ContourValueResolver", () => new ContourValueResolverDescription());
             context.Register("ContourValueResolver", ContourValueResolverDescriptionMetadata._metadata);
         }
     }

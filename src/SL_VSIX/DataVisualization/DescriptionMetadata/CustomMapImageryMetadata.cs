@@ -27,7 +27,7 @@ namespace Infragistics.Controls.Description
         public static void Register(TypeDescriptionContext context)
         {
             CustomMapImageryMetadata.EnsureMetadata(context);
-            context.RegisterDescriptionConstructor("CustomMapImagery", () => (object) new CustomMapImagery());
+            context.RegisterDescriptionConstructor("CustomMapImagery", () => new CustomMapImagery());
             context.Register("CustomMapImagery", CustomMapImageryMetadata._metadata);
         }
     }

@@ -24,7 +24,7 @@ namespace Infragistics.Controls.Description
         public static void Register(TypeDescriptionContext context)
         {
             DownloadingMultiScaleImageEventArgsDescriptionMetadata.EnsureMetadata(context);
-            context.RegisterDescriptionConstructor("DownloadingMultiScaleImageEventArgs", () => (object) new DownloadingMultiScaleImageEventArgsDescription());
+            context.RegisterDescriptionConstructor("DownloadingMultiScaleImageEventArgs", () => new DownloadingMultiScaleImageEventArgsDescription());
             context.Register("DownloadingMultiScaleImageEventArgs", DownloadingMultiScaleImageEventArgsDescriptionMetadata._metadata);
         }
     }

@@ -32,7 +32,7 @@ namespace Infragistics.Controls.Description
         public static void Register(TypeDescriptionContext context)
         {
             GeographicContourLineSeriesDescriptionMetadata.EnsureMetadata(context);
-            context.RegisterDescriptionConstructor("GeographicContourLineSeries", () => (object) new GeographicContourLineSeriesDescription());
+            context.RegisterDescriptionConstructor("GeographicContourLineSeries", () => new GeographicContourLineSeriesDescription());
             context.Register("GeographicContourLineSeries", GeographicContourLineSeriesDescriptionMetadata._metadata);
         }
     }

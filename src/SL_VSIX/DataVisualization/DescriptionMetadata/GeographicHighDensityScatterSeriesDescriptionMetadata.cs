@@ -38,7 +38,7 @@ namespace Infragistics.Controls.Description
         public static void Register(TypeDescriptionContext context)
         {
             GeographicHighDensityScatterSeriesDescriptionMetadata.EnsureMetadata(context);
-            context.RegisterDescriptionConstructor("GeographicHighDensityScatterSeries", () => (object)new GeographicHighDensityScatterSeriesDescription());
+            context.RegisterDescriptionConstructor("GeographicHighDensityScatterSeries", () => new GeographicHighDensityScatterSeriesDescription());
             context.Register("GeographicHighDensityScatterSeries", GeographicHighDensityScatterSeriesDescriptionMetadata._metadata);
         }
     }

@@ -44,7 +44,7 @@ namespace Infragistics.Controls.Description
         public static void Register(TypeDescriptionContext context)
         {
             GeographicMapDescriptionMetadata.EnsureMetadata(context);
-            context.RegisterDescriptionConstructor("GeographicMap", () => (object) new GeographicMapDescription());
+            context.RegisterDescriptionConstructor("GeographicMap", () => new GeographicMapDescription());
             context.Register("GeographicMap", GeographicMapDescriptionMetadata._metadata);
         }
     }

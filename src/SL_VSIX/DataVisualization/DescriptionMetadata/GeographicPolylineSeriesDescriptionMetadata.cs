@@ -30,7 +30,7 @@ namespace Infragistics.Controls.Description
         public static void Register(TypeDescriptionContext context)
         {
             GeographicPolylineSeriesDescriptionMetadata.EnsureMetadata(context);
-            context.RegisterDescriptionConstructor("GeographicPolylineSeries", () => (object) new GeographicPolylineSeriesDescription());
+            context.RegisterDescriptionConstructor("GeographicPolylineSeries", () => new GeographicPolylineSeriesDescription());
             context.Register("GeographicPolylineSeries", GeographicPolylineSeriesDescriptionMetadata._metadata);
         }
     }

@@ -16,7 +16,7 @@ namespace Infragistics.Controls.Description
         public static void Register(TypeDescriptionContext context)
         {
             NumericXAxisDescriptionMetadata.EnsureMetadata(context);
-            context.RegisterDescriptionConstructor("NumericXAxis", () => (object) new NumericXAxisDescription());
+            context.RegisterDescriptionConstructor("NumericXAxis", () => new NumericXAxisDescription());
             context.Register("NumericXAxis", NumericXAxisDescriptionMetadata._metadata);
         }
     }

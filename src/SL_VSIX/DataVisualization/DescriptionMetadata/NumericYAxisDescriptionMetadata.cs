@@ -16,7 +16,7 @@ namespace Infragistics.Controls.Description
         public static void Register(TypeDescriptionContext context)
         {
             NumericYAxisDescriptionMetadata.EnsureMetadata(context);
-            context.RegisterDescriptionConstructor("NumericYAxis", () => (object) new NumericYAxisDescription());
+            context.RegisterDescriptionConstructor("NumericYAxis", () => new NumericYAxisDescription());
             context.Register("NumericYAxis", NumericYAxisDescriptionMetadata._metadata);
         }
     }

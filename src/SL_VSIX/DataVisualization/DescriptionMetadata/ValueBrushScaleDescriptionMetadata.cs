@@ -16,7 +16,7 @@ namespace Infragistics.Controls.Description
         public static void Register(TypeDescriptionContext context)
         {
             ValueBrushScaleDescriptionMetadata.EnsureMetadata(context);
-            context.RegisterDescriptionConstructor("ValueBrushScale", () => (object) new ValueBrushScaleDescription());
+            context.RegisterDescriptionConstructor("ValueBrushScale", () => new ValueBrushScaleDescription());
             context.Register("ValueBrushScale", ValueBrushScaleDescriptionMetadata._metadata);
         }
     }
